@@ -234,9 +234,9 @@ public long GetDataItemInstances(string sLinkID, string sDataItemName)
     {
       try
       {
-        // This returns the boxed value true for every context name, even though the
-        // GetContextValue_Start, _End and _ErrHdlr hooks below return null.
-        return (true);
+        // No context value is stored, so every name answers null, as the
+        // GetContextValue_Start, _End and _ErrHdlr hooks below do.
+        return (null);
       }
       catch (Exception e)
       {
@@ -908,7 +908,7 @@ public long GetDataItemInstances(string sLinkID, string sDataItemName)
         }
     }
     /// <summary>
-    /// These context hooks return null, while GetContextValue itself returns true.
+    /// These context hooks return null, as GetContextValue itself does.
     /// </summary>
     public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
     {

@@ -223,9 +223,9 @@ namespace worvwworev_
 		{
 			try
 			{
-				// Returns the boxed value true for any context name. The callout variants below
-				// return null instead, so callers must not rely on one answer for both.
-				return true;
+				// Returns null for any context name, since none is stored. The callout variants below
+				// return null too.
+				return null;
 			}
 			catch (System.Exception ex)
 			{

@@ -1396,7 +1396,7 @@ namespace worvwworev_
 			try
 			{
 
-				return true;
+				return null;
 			}
 			catch( Exception e )
 			{

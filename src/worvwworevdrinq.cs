@@ -279,16 +279,16 @@ namespace worvwworev_
         }
         
         /// <summary>
-        /// Answers true for every context name, whatever was passed to SetContextValue before.
+        /// Answers null for every context name, whatever was passed to SetContextValue before.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
     		try
     		{
 
-                // A boxed boolean true, not null, is the answer to every name. Callers that cast
-                // the result should expect bool.
-                return true;
+                // No context value is stored, so null is the answer to every name.
+                // Callers that cast the result get null.
+                return null;
     		}
     		catch(Exception ex)
     		{
@@ -1031,7 +1031,7 @@ namespace worvwworev_
         }
 
         /// <summary>
-        /// The context hooks return null, while the base GetContextValue returns true.
+        /// The context hooks return null, as the base GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
         {

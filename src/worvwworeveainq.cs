@@ -247,14 +247,14 @@ namespace worvwworev_
         }
 
         /// <summary>
-        /// Returns a boxed true for every context name, while GetContextValue_Start, _End and
-        /// _ErrHdlr return null.
+        /// Returns null for every context name, as GetContextValue_Start, _End and
+        /// _ErrHdlr do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

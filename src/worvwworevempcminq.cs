@@ -229,10 +229,10 @@ namespace worvwworev_ {
 			public object GetContextValue(string sContextName)
 			{
 			try{
-			// Returns the boolean true for every context name, while GetContextValue_Start, _End
-			// and _ErrHdlr return null. Callers that test for null get different answers depending
-			// on which one they use.
-			return true;
+			// Returns null for every context name, as GetContextValue_Start, _End
+			// and _ErrHdlr do. Callers that test for null get the same answer from
+			// whichever one they use.
+			return null;
 			} 
 				catch (Exception eX)
 				{
@@ -889,8 +889,7 @@ namespace worvwworev_ {
 			    }
 			}
 			/// <summary>
-			/// Returns null for every name, in contrast to GetContextValue above, which returns
-			/// true.
+			/// Returns null for every name, as GetContextValue above does.
 			/// </summary>
 			public object GetContextValue_Start(ref string sContextName,ref Hashtable htContextItems)
 			{

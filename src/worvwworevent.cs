@@ -223,9 +223,9 @@ namespace worvwworev_
         {
             try
             {
-                // Returns the boxed value true for every context name, not null, unlike the
-                // GetContextValue_Start, _End and _ErrHdlr hooks, which return null.
-                return true;
+                // Returns null for every context name, since none is stored, like the
+                // GetContextValue_Start, _End and _ErrHdlr hooks.
+                return null;
             }
             catch (Exception ex)
             {

@@ -235,10 +235,10 @@ namespace worvwworev_
         {
             try
             {
-                // This returns true for every context name, while GetContextValue_Start and
-                // GetContextValue_End return null. A caller gets different defaults depending on
-                // which entry point it uses.
-                return true;
+                // This returns null for every context name, as GetContextValue_Start and
+                // GetContextValue_End do. A caller gets the same default from
+                // whichever entry point it uses.
+                return null;
             }
             catch (Exception ex)
             {

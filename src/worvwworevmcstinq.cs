@@ -241,7 +241,7 @@ namespace worvwworev_
             }
         }
         /// <summary>
-        /// The value is accepted but not stored, so a later GetContextValue still returns true.
+        /// The value is accepted but not stored, so a later GetContextValue still returns null.
         /// </summary>
         public void SetContextValue(string sContextName, object sContextValue)
         {
@@ -262,9 +262,9 @@ namespace worvwworev_
         {
             try
             {
-                // Returns the boxed value true for every context name, not null. Code that tests
-                // the result for null will always see a value.
-                return true;
+                // Returns null for every context name, since none is stored. Code that tests
+                // the result for null will always see none.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1026,8 +1026,7 @@ namespace worvwworev_
             }
         }
         /// <summary>
-        /// The callout variant returns null for every context name, unlike GetContextValue above,
-        /// which returns true.
+        /// The callout variant returns null for every context name, like GetContextValue above.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {

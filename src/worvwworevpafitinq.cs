@@ -273,14 +273,14 @@ namespace worvwworev_
         }
 
         /// <summary>
-        /// This returns a boxed true for every context name. The GetContextValue_Start, _End and
-        /// _ErrHdlr callouts return null instead, so the two paths do not give the same default.
+        /// This returns null for every context name. The GetContextValue_Start, _End and
+        /// _ErrHdlr callouts return null too, so the two paths give the same default.
         /// </summary>
         public Object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception e)
             {

@@ -262,9 +262,9 @@ namespace worvwworev_
 		{
 			try
 			{
-				// Returns boolean true for every context name rather than a stored value; the
-				// _Start, _End and _ErrHdlr callouts below return null instead.
-				return true;
+				// Returns null for every context name, as no value is stored; the
+				// _Start, _End and _ErrHdlr callouts below return null too.
+				return null;
 			}
 			catch(Exception err)
 			{

@@ -232,10 +232,10 @@ public class worvwworevrainq : IILBO, IContext, IIlboCallOut
     {
         try
         {
-            // The unprefixed GetContextValue returns the boxed value true, while the _Start, _End
-            // and _ErrHdlr hooks for it return null. Callers must not assume the two give the same
-            // default.
-            return true;
+            // The unprefixed GetContextValue returns null, as the _Start, _End
+            // and _ErrHdlr hooks for it do. Callers get the same
+            // default from both.
+            return null;
         }
         catch (Exception ex)
         {

@@ -261,9 +261,9 @@ namespace worvwworev_
         {
             try
             {
-                // Returns a boxed true for every context name. A caller always gets a bool object,
-                // never null, from this interface method.
-                return true;
+                // Returns null for every context name. A caller always gets null,
+                // never a stored value, from this interface method.
+                return null;
             }
             catch (Exception exx)
             {
@@ -950,8 +950,7 @@ namespace worvwworev_
         {
             try
             {
-                // Returns null for every context name, unlike GetContextValue above, which returns
-                // true.
+                // Returns null for every context name, like GetContextValue above.
                 return null;
             }
             catch (Exception exx)

@@ -353,8 +353,8 @@ namespace worvwworev_
 		{
 			try
 			{
-				// Returns true for every context name, whatever name is asked for.
-				object oContextValue = true;
+				// Returns null for every context name, whatever name is asked for.
+				object oContextValue = null;
 
 				return oContextValue;
 			}

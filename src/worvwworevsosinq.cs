@@ -310,14 +310,14 @@ namespace worvwworev_
         }
 
         /// <summary>
-        /// Returns the boxed value true for every name, while the GetContextValue_Start, _End and
-        /// _ErrHdlr hooks return null.
+        /// Returns null for every name, as the GetContextValue_Start, _End and
+        /// _ErrHdlr hooks do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1069,8 +1069,7 @@ namespace worvwworev_
 
         #region GetContextValue BEFORE , AFTER, ERROR
         /// <summary>
-        /// Null here means no value is supplied for the name, in contrast to the true returned by
-        /// GetContextValue.
+        /// Null here means no value is supplied for the name, as from GetContextValue.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {

@@ -313,8 +313,8 @@ namespace worvwworev_
 			}
 		}
 		/// <summary>
-		/// Returns a boolean true for every context name. Callers therefore receive a non-null
-		/// object even for names that were never set.
+		/// Returns null for every context name. Callers therefore receive null
+		/// for names that were never set, as for any other.
 		/// </summary>
 		public object GetContextValue (string sContextName)
 		{
@@ -322,7 +322,7 @@ namespace worvwworev_
 			{
 				
 			
-				return true;;
+				return null;;
 
 
 			}
@@ -1240,7 +1240,7 @@ namespace worvwworev_
         }
 
         /// <summary>
-        /// Unlike GetContextValue, these hooks return null for every name.
+        /// Like GetContextValue, these hooks return null for every name.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {

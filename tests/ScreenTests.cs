@@ -193,7 +193,7 @@ public class ScreenTests
         string contextName = "name";
         object value = "value";
 
-        Assert.Equal(true, context.GetContextValue(contextName));
+        Assert.Null(context.GetContextValue(contextName));
         Assert.Null(hooks.GetContextValue_Start(ref contextName, ref table));
         Assert.Null(hooks.GetContextValue_End(ref contextName, ref table));
         context.SetContextValue(contextName, value);
