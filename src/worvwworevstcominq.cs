@@ -322,7 +322,7 @@ namespace worvwworev_
 			{
 				
 			
-				return null;;
+				return null;
 
 
 			}
@@ -1248,7 +1248,7 @@ namespace worvwworev_
 			{
 				
 			
-				return null;;
+				return null;
 
 
 			}
@@ -1266,7 +1266,7 @@ namespace worvwworev_
 			{
 				
 			
-				return null;;
+				return null;
 
 
 			}
@@ -1284,7 +1284,7 @@ namespace worvwworev_
 			{
 				
 			
-				return null;;
+				return null;
 
 
 			}
