@@ -135,9 +135,7 @@ namespace worvwworev_
 
             try
             {
-                // The explicit cast only makes the long return type visible; 1 would widen to long
-                // on its own.
-                return (long)1;
+                return 1;
             }
 
             catch (Exception e)
@@ -605,7 +603,7 @@ namespace worvwworev_
 
             try
             {
-                return (long)1;
+                return 1;
             }
 
             catch (Exception e)
@@ -621,7 +619,7 @@ namespace worvwworev_
 
             try
             {
-                return (long)1;
+                return 1;
             }
 
             catch (Exception e)
@@ -637,7 +635,7 @@ namespace worvwworev_
 
             try
             {
-                return (long)1;
+                return 1;
             }
 
             catch (Exception e)
