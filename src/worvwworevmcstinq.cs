@@ -24,11 +24,8 @@ namespace worvwworev_
         {
             try
             {
-                // Stays null, so the framework gets no control from this handler for any ID.
-                IControl oControl = default(IControl);
-                oControl = null;
-
-                return oControl;
+                // Null, so the framework gets no control from this handler for any ID.
+                return null;
             }
             catch (Exception ex)
             {
@@ -42,9 +39,7 @@ namespace worvwworev_
             try
             {
                 // An empty string is returned for every link, item and instance.
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -86,10 +81,7 @@ namespace worvwworev_
         {
             try
             {
-                IGlobalVariable oGlobalVariable = default(IGlobalVariable);
-                oGlobalVariable = null;
-
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -126,9 +118,7 @@ namespace worvwworev_
             {
                 // Reports one instance for every data item. A caller looping over instances will
                 // therefore make exactly one pass.
-                long nDataItemCount = 1;
-
-                return nDataItemCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -229,9 +219,7 @@ namespace worvwworev_
             try
             {
                 // An empty URL is returned for every tab.
-                string sTargetURL = "";
-
-                return sTargetURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -489,10 +477,7 @@ namespace worvwworev_
         {
             try
             {
-                IControl oControl = default(IControl);
-                oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -505,10 +490,7 @@ namespace worvwworev_
         {
             try
             {
-                IControl oControl = default(IControl);
-                oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -524,10 +506,7 @@ namespace worvwworev_
         {
             try
             {
-                IControl oControl = default(IControl);
-                oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -544,9 +523,7 @@ namespace worvwworev_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -559,9 +536,7 @@ namespace worvwworev_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -577,9 +552,7 @@ namespace worvwworev_
         {
             try
             {
-                string sDataItemValue = "";
-
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -593,9 +566,7 @@ namespace worvwworev_
             try
             {
                 // Same default of one instance as GetDataItemInstances, so one pass per data item.
-                long nDataItemCount = 1;
-
-                return nDataItemCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -608,9 +579,7 @@ namespace worvwworev_
         {
             try
             {
-                long nDataItemCount = 1;
-
-                return nDataItemCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -626,9 +595,7 @@ namespace worvwworev_
         {
             try
             {
-                long nDataItemCount = 1;
-
-                return nDataItemCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -681,10 +648,7 @@ namespace worvwworev_
         {
             try
             {
-                IGlobalVariable oGlobalVariable = default(IGlobalVariable);
-                oGlobalVariable = null;
-
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1032,10 +996,7 @@ namespace worvwworev_
         {
             try
             {
-                Object oContextValue = default(Object);
-                oContextValue = null;
-
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1048,10 +1009,7 @@ namespace worvwworev_
         {
             try
             {
-                Object oContextValue = default(Object);
-                oContextValue = null;
-
-                return oContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1064,10 +1022,7 @@ namespace worvwworev_
         {
             try
             {
-                Object oContextValue = default(Object);
-                oContextValue = null;
-
-                return oContextValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1200,9 +1155,7 @@ namespace worvwworev_
         {
             try
             {
-                string sTargetURL = "";
-
-                return sTargetURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1215,9 +1168,7 @@ namespace worvwworev_
         {
             try
             {
-                string sTargetURL = "";
-
-                return sTargetURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1233,9 +1184,7 @@ namespace worvwworev_
         {
             try
             {
-                string sTargetURL = "";
-
-                return sTargetURL;
+                return "";
             }
             catch (Exception ex1)
             {
