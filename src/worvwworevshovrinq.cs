@@ -26,10 +26,7 @@ namespace worvwworev_
 			{
 				// A null control is the neutral result of this method. It means no control is
 				// supplied by this class.
-				Ramco.VW.RT.Web.Controls.IControl control = null;
-
-
-				return control;
+				return null;
 			}
 			catch (System.Exception e)
 			{
@@ -310,8 +307,7 @@ namespace worvwworev_
 			try
 			{
 				// An empty string stands for no display path for any tab.
-				string sDisplayURL = "";
-				return sDisplayURL;
+				return "";
 			}
 			catch (System.Exception e)
 			{
@@ -354,9 +350,7 @@ namespace worvwworev_
 			try
 			{
 				// Returns null for every context name, whatever name is asked for.
-				object oContextValue = null;
-
-				return oContextValue;
+				return null;
 			}
 			catch (System.Exception e)
 			{
@@ -551,8 +545,7 @@ namespace worvwworev_
 			try
 			{
 				// Returns null, the same neutral result as GetControl.
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (System.Exception e)
 			{
@@ -564,8 +557,7 @@ namespace worvwworev_
 		{
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (System.Exception e)
 			{
@@ -577,8 +569,7 @@ namespace worvwworev_
 		{
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (System.Exception e)
 			{
@@ -1027,9 +1018,7 @@ namespace worvwworev_
 			{
 				// A null return here is the hook's neutral result. GetContextValue_End and
 				// GetContextValue_ErrHdlr return null the same way.
-				object oContextValue = null;
-
-				return oContextValue;
+				return null;
 			}
 			catch (System.Exception e)
 			{
@@ -1041,9 +1030,7 @@ namespace worvwworev_
 		{
 			try
 			{
-				object oContextValue = null;
-
-				return oContextValue;
+				return null;
 			}
 			catch (System.Exception e)
 			{
@@ -1055,9 +1042,7 @@ namespace worvwworev_
 		{
 			try
 			{
-				object oContextValue = null;
-
-				return oContextValue;
+				return null;
 			}
 			catch (System.Exception e)
 			{
@@ -1178,8 +1163,7 @@ namespace worvwworev_
 			try
 			{
 				// Returns an empty string, the same neutral result as GetDisplayURL.
-				string sDisplayURL = "";
-				return sDisplayURL;
+				return "";
 			}
 			catch (System.Exception e)
 			{
@@ -1191,8 +1175,7 @@ namespace worvwworev_
 		{
 			try
 			{
-				string sDisplayURL = "";
-				return sDisplayURL;
+				return "";
 			}
 			catch (System.Exception e)
 			{
@@ -1204,8 +1187,7 @@ namespace worvwworev_
 		{
 			try
 			{
-				string sDisplayURL = "";
-				return sDisplayURL;
+				return "";
 			}
 			catch (System.Exception e)
 			{
