@@ -105,10 +105,9 @@ namespace worvwworev_
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
             // One instance is reported for every link and data item, whatever the arguments.
-            long Dicount = 1;
             try
             {
-                return Dicount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -511,10 +510,9 @@ namespace worvwworev_
         {
             // Reports one instance for every link and data item, as the non-hooked
             // GetDataItemInstances does.
-            long Dicount = 1;
             try
             {
-                return Dicount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -525,10 +523,9 @@ namespace worvwworev_
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long Dicount = 1;
             try
             {
-                return Dicount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -539,10 +536,9 @@ namespace worvwworev_
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            long Dicount = 1;
             try
             {
-                return Dicount;
+                return 1;
             }
             catch (Exception ex)
             {

@@ -52,10 +52,9 @@ namespace worvwworev_
         /// </summary>
         public IControl GetControl(string sControlID)
         {
-            IControl control = null;
             try
             {
-                return control;
+                return null;
             }
             catch (Exception exx)
             {
@@ -545,10 +544,9 @@ namespace worvwworev_
         /// </summary>
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl control = null;
             try
             {
-                return control;
+                return null;
             }
             catch (Exception exx)
             {
@@ -559,10 +557,9 @@ namespace worvwworev_
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl control = null;
             try
             {
-                return control;
+                return null;
             }
             catch (Exception exx)
             {
@@ -573,10 +570,9 @@ namespace worvwworev_
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl control = null;
             try
             {
-                return control;
+                return null;
             }
             catch (Exception ex)
             {
