@@ -108,13 +108,9 @@ namespace worvwworev_
 
             catch (Exception exx)
             {
-                // The text is built in three pieces and joined by string.Concat. The middle piece
-                // reads nodeScreenInfo.OuterXml, so the full screen XML becomes part of the logged
-                // message.
-                string[] sError = {"ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName,
-                                        "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml,
-                                        "\")"};
-                FillMessageObject(string.Concat(sError),"ILBO0010",exx.Message);
+                // The text reads nodeScreenInfo.OuterXml, so the full screen XML becomes part of the
+                // logged message.
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -249,11 +245,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName,
-                                        "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml,
-                                        "\")" };
-
-                FillMessageObject(string.Concat(sError),"ILBO0016",exx.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -265,11 +257,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName,
-                                        "\", sTaskName = \"" + sTaskName,
-                                        "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml,
-                                        "\" )"};
-                FillMessageObject(string.Concat(sError),"ILBO0017",exx.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
                 throw new Exception(exx.Message, exx);
             }
 
@@ -844,10 +832,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : UpdateScreenData(sTabName = \"" + sTabName,
-                                        "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml,
-                                        "\")" };
-                FillMessageObject(string.Concat(sError),"ILBO0010",exx.Message);
+                FillMessageObject("worvwworevsosinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -863,10 +848,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : UpdateScreenData(sTabName = \"" + sTabName,
-                                        "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml,
-                                        "\")" };
-                FillMessageObject(string.Concat(sError),"ILBO0010",exx.Message);
+                FillMessageObject("worvwworevsosinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -878,10 +860,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : UpdateScreenData(sTabName = \"" + sTabName,
-                                        "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml,
-                                        "\")" };
-                FillMessageObject(string.Concat(sError),"ILBO0010",exx.Message);
+                FillMessageObject("worvwworevsosinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -893,10 +872,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : UpdateScreenData(sTabName = \"" + sTabName,
-                                        "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml,
-                                        "\")" };
-                FillMessageObject(string.Concat(sError),"ILBO0010", exx.Message);
+                FillMessageObject("worvwworevsosinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1162,10 +1138,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : GetScreenData(sTabName = \"" + sTabName,
-                                      "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml,
-                                        "\")"};
-                FillMessageObject(string.Concat(sError),"ILBO0016",exx.Message);
+                FillMessageObject("worvwworevsosinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1177,10 +1150,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : GetScreenData(sTabName = \"" + sTabName,
-                                        "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml,
-                                        "\")" };
-                FillMessageObject(string.Concat(sError),"ILBO0016", exx.Message);
+                FillMessageObject("worvwworevsosinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1192,10 +1162,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : GetScreenData(sTabName = \"" + sTabName,
-                                        "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml,
-                                        "\")" };
-                FillMessageObject(string.Concat(sError),"ILBO0016", exx.Message);
+                FillMessageObject("worvwworevsosinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1213,11 +1180,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : GetTaskData(sTabName = \"" + sTabName,
-                                        "\", sTaskName = \"" + sTaskName,
-                                        "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml,
-                                        "\" )"};
-                FillMessageObject(string.Concat(sError),"ILBO0017",exx.Message);
+                FillMessageObject("worvwworevsosinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1229,11 +1192,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : GetTaskData(sTabName = \"" + sTabName,
-                                        "\", sTaskName = \"" + sTaskName,
-                                        "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml,
-                                        "\" )"};
-                FillMessageObject(string.Concat(sError),"ILBO0017",exx.Message);
+                FillMessageObject("worvwworevsosinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1245,11 +1204,7 @@ namespace worvwworev_
             }
             catch (Exception exx)
             {
-                string[] sError = { "worvwworevsosinq : GetTaskData(sTabName = \"" + sTabName,
-                                        "\", sTaskName = \"" + sTaskName,
-                                        "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml,
-                                        "\" )" };
-                FillMessageObject(string.Concat(sError), "ILBO0017", exx.Message);
+                FillMessageObject("worvwworevsosinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
