@@ -32,8 +32,7 @@ namespace worvwworev_
                 // The "ep_ui_prf" prefix marks the plain interface members. The staged callout
                 // hooks further down use the class name instead, so the recorded message shows
                 // which entry point failed.
-                string sMethod = "ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod, "ILBO0004", e.Message);
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 // Wrapping in a new Exception keeps the message and puts the original in
                 // InnerException. Callers that catch by a specific exception type will see
                 // System.Exception here, not that type.
@@ -53,8 +52,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(sMethod, "ILBO0005", e.Message);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -69,8 +67,7 @@ namespace worvwworev_
             {
                 // sValue is copied verbatim into the session message text, so whatever the user
                 // entered appears in the recorded error.
-                string sMethod = "ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(sMethod, "ILBO0007", e.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -84,8 +81,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethod, "ILBO0010", e.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -99,8 +95,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")";
-                FillMessageObject(sMethod, "ILBO0008", e.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -120,8 +115,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(sMethod, "ILBO0009", e.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -140,8 +134,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(sMethod, "ILBO0006", e.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -158,8 +151,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -172,8 +164,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : PreProcess2()";
-                FillMessageObject(sMethod, "ILBO0012", e.Message);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
 
             }
@@ -187,8 +178,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : PreProcess3()";
-                FillMessageObject(sMethod, "ILBO0013", e.Message);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -201,8 +191,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : ResetControls()";
-                FillMessageObject(sMethod, "ILBO0002", e.Message);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -217,8 +206,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethod, "ILBO0016", e.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -233,8 +221,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sMethod, "ILBO0017", e.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -249,8 +236,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(sMethod, "ILBO0018", e.Message);
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -264,8 +250,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod, "ILBO0015", e.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -282,8 +267,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod, "ILBO0014", e.Message);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -355,8 +339,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : InitializeControls()";
-                FillMessageObject(sMethod, "ILBO0001", e.Message);
+                FillMessageObject("worvwworevpafitinq : InitializeControls()", "ILBO0001", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -369,8 +352,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : InitializeControls()";
-                FillMessageObject(sMethod, "ILBO0001", e.Message);
+                FillMessageObject("worvwworevpafitinq : InitializeControls()", "ILBO0001", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -387,8 +369,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : InitializeControls()";
-                FillMessageObject(sMethod, "ILBO0001", e.Message);
+                FillMessageObject("worvwworevpafitinq : InitializeControls()", "ILBO0001", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -405,8 +386,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : ResetControls()";
-                FillMessageObject(sMethod, "ILBO0002", e.Message);
+                FillMessageObject("worvwworevpafitinq : ResetControls()", "ILBO0002", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -419,8 +399,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : ResetControls()";
-                FillMessageObject(sMethod, "ILBO0002", e.Message);
+                FillMessageObject("worvwworevpafitinq : ResetControls()", "ILBO0002", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -433,8 +412,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : ResetControls()";
-                FillMessageObject(sMethod, "ILBO0002", e.Message);
+                FillMessageObject("worvwworevpafitinq : ResetControls()", "ILBO0002", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -450,8 +428,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : AddViewInfo()";
-                FillMessageObject(sMethod, "ILBO0003", e.Message);
+                FillMessageObject("worvwworevpafitinq : AddViewInfo()", "ILBO0003", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -468,8 +445,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : AddViewInfo()";
-                FillMessageObject(sMethod, "ILBO0003", e.Message);
+                FillMessageObject("worvwworevpafitinq : AddViewInfo()", "ILBO0003", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -482,8 +458,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : AddViewInfo()";
-                FillMessageObject(sMethod, "ILBO0003", e.Message);
+                FillMessageObject("worvwworevpafitinq : AddViewInfo()", "ILBO0003", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -496,8 +471,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : AddViewInfo()";
-                FillMessageObject(sMethod, "ILBO0003", e.Message);
+                FillMessageObject("worvwworevpafitinq : AddViewInfo()", "ILBO0003", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -513,8 +487,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod, "ILBO0004", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -527,8 +500,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod, "ILBO0004", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -541,8 +513,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetControl(sControlID = \"" + sControlID + "\")";
-                FillMessageObject(sMethod, "ILBO0004", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -559,8 +530,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(sMethod, "ILBO0005", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -573,8 +543,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(sMethod, "ILBO0005", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -588,8 +557,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                FillMessageObject(sMethod, "ILBO0005", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -608,8 +576,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(sMethod, "ILBO0006", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -624,8 +591,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(sMethod, "ILBO0006", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -640,8 +606,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(sMethod, "ILBO0006", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -658,8 +623,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(sMethod, "ILBO0007", e.Message);
+                FillMessageObject("worvwworevpafitinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -672,8 +636,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(sMethod, "ILBO0007", e.Message);
+                FillMessageObject("worvwworevpafitinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -686,8 +649,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                FillMessageObject(sMethod, "ILBO0007", e.Message);
+                FillMessageObject("worvwworevpafitinq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -704,8 +666,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetVariable(sVariable = \"" + sVariable + "\")";
-                FillMessageObject(sMethod, "ILBO0008", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -726,8 +687,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(sMethod, "ILBO0009", e.Message);
+                FillMessageObject("worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 // false is the only failure signal the caller gets from this hook.
                 return false;
             }
@@ -746,8 +706,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(sMethod, "ILBO0009", e.Message);
+                FillMessageObject("worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -764,8 +723,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(sMethod, "ILBO0009", e.Message);
+                FillMessageObject("worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -783,8 +741,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(sMethod, "ILBO0009", e.Message);
+                FillMessageObject("worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -801,8 +758,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(sMethod, "ILBO0009", e.Message);
+                FillMessageObject("worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -820,8 +776,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(sMethod, "ILBO0009", e.Message);
+                FillMessageObject("worvwworevpafitinq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -839,8 +794,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethod, "ILBO0010", e.Message);
+                FillMessageObject("worvwworevpafitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -858,8 +812,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethod, "ILBO0010", e.Message);
+                FillMessageObject("worvwworevpafitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -873,8 +826,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethod, "ILBO0010", e.Message);
+                FillMessageObject("worvwworevpafitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -888,8 +840,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethod, "ILBO0010", e.Message);
+                FillMessageObject("worvwworevpafitinq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -905,8 +856,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess1()", "ILBO0011", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -919,8 +869,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess1()", "ILBO0011", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -933,8 +882,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess1()", "ILBO0011", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -947,8 +895,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess2()";
-                FillMessageObject(sMethod, "ILBO0012", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -965,8 +912,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess1()", "ILBO0011", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -979,8 +925,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess2()";
-                FillMessageObject(sMethod, "ILBO0012", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
 
             }
@@ -994,8 +939,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess2()";
-                FillMessageObject(sMethod, "ILBO0012", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1008,8 +952,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess3()";
-                FillMessageObject(sMethod, "ILBO0013", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1026,8 +969,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess1()", "ILBO0011", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1040,8 +982,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess3()";
-                FillMessageObject(sMethod, "ILBO0013", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1054,8 +995,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : PreProcess3()";
-                FillMessageObject(sMethod, "ILBO0013", e.Message);
+                FillMessageObject("worvwworevpafitinq : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
 
             }
@@ -1073,8 +1013,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod, "ILBO0014", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1087,8 +1026,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod, "ILBO0014", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1102,8 +1040,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetContextValue(sContextName = \"" + sContextName + "\")";
-                FillMessageObject(sMethod, "ILBO0014", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1121,8 +1058,7 @@ namespace worvwworev_
             {
                 // A null sContextValue concatenates as an empty string, so the message stays
                 // buildable in that case.
-                string sMethod = "worvwworevpafitinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod, "ILBO0015", e.Message);
+                FillMessageObject("worvwworevpafitinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1135,8 +1071,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod, "ILBO0015", e.Message);
+                FillMessageObject("worvwworevpafitinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1149,8 +1084,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sMethod, "ILBO0015", e.Message);
+                FillMessageObject("worvwworevpafitinq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1168,8 +1102,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethod, "ILBO0016", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1184,8 +1117,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethod, "ILBO0016", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1200,8 +1132,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethod, "ILBO0016", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1219,8 +1150,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sMethod, "ILBO0017", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1235,8 +1165,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sMethod, "ILBO0017", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1251,8 +1180,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sMethod, "ILBO0017", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1270,8 +1198,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(sMethod, "ILBO0018", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1287,8 +1214,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(sMethod, "ILBO0018", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1304,8 +1230,7 @@ namespace worvwworev_
 
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : GetDisplayURL(sTabName = \"" + sTabName + "\")";
-                FillMessageObject(sMethod, "ILBO0018", e.Message);
+                FillMessageObject("worvwworevpafitinq : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1323,8 +1248,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : ExecuteService(sServiceName = \"" + sServiceName + "\")";
-                FillMessageObject(sMethod, "ILBO0019", e.Message);
+                FillMessageObject("worvwworevpafitinq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
                 throw new Exception(e.Message, e);
 
             }
@@ -1338,8 +1262,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : ExecuteService(sServiceName = \"" + sServiceName + "\")";
-                FillMessageObject(sMethod, "ILBO0019", e.Message);
+                FillMessageObject("worvwworevpafitinq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1356,8 +1279,7 @@ namespace worvwworev_
             }
             catch (Exception e)
             {
-                string sMethod = "worvwworevpafitinq : ExecuteService(sServiceName = \"" + sServiceName + "\")";
-                FillMessageObject(sMethod, "ILBO0019", e.Message);
+                FillMessageObject("worvwworevpafitinq : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
