@@ -1205,10 +1205,10 @@ namespace worvwworev_
                 //This function will fill the error information to the Message Object
                 //of the session manager: error number, error message and method name.
 
-                ISessionManager IsMg = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 // If the session holds no "SessionManager" entry, the cast gives null and this
                 // call throws. The empty catch below absorbs it, so no message is recorded.
-                IMessage objMessage = IsMg.GetMessageObject();
+                IMessage objMessage = ISManager.GetMessageObject();
                 // The fourth argument is always empty and the last is always "5" for every hook in
                 // this class. Keep them the same when adding calls so all messages stay alike.
                 objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

@@ -1258,12 +1258,12 @@ namespace worvwworev_
                 // The session key "SessionManager" must match the key the framework stores the
                 // session manager under. If the keys differ, the cast yields null, the next line
                 // throws, and the catch below drops the message.
-                ISessionManager oScreenManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage oErr = oScreenManager.GetMessageObject();
+                ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage oMessage = oSessionManager.GetMessageObject();
                 // Passes the error code first, then the text, then the method description built by
                 // the caller. The detail field is empty, and the last argument is the fixed string
                 // "5".
-                oErr.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

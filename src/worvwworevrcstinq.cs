@@ -1200,8 +1200,8 @@ namespace worvwworev_
                 // If the call runs outside a request, HttpContext.Current is null. If the session
                 // has no "SessionManager" entry, the cast gives null. Either way the next line
                 // throws, and the empty catch below swallows it.
-                ISessionManager oIsession = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage oIMessage = oIsession.GetMessageObject();
+                ISessionManager oISessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage oIMessage = oISessionManager.GetMessageObject();
                 // The method text is passed as the message source and the ILBO code as the message
                 // number. The other arguments are fixed for every hook.
                 oIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
